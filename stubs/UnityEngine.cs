@@ -1,4 +1,4 @@
-// Stand-in for Unity: only what Terror calls, on a clock that Object.Tick moves.
+// Stand-in for the Unity engine: only what Terror calls, on a clock that Object.Tick moves.
 using System;
 using System.Collections.Generic;
 
