@@ -25,10 +25,9 @@ public class Terror : MonoBehaviour
 
     public virtual void OnTriggerEnter(Collider Personaje)
     {
-        bool activo = true;
         if (Personaje.gameObject.tag == "Nosotros") {
             GetComponent<AudioSource>().PlayOneShot(Sonido);
-            if (Screamer == activo) {
+            if (Screamer) {
                 Imagen.SetActive(true);
                 Invoke("DesactivarImagen", 0.5f);
             }
