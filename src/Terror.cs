@@ -33,7 +33,7 @@ public class Terror : MonoBehaviour
             }
             // Destroy is delayed, so if TiempoDestruccion is under 0.5 seconds the object goes
             // before DesactivarImagen runs and the image may stay visible.
-            UnityEngine.Object.Destroy(gameObject, TiempoDestruccion);
+            Destroy(gameObject, TiempoDestruccion);
         }
     }
 
