@@ -44,8 +44,4 @@ public class Terror : MonoBehaviour
         // image.
         Screamer = false;
     }
-
-    public virtual void Main()
-    {
-    }
 }
